@@ -1,0 +1,1 @@
+<%@ Application Inherits="TelerikMvcApplication41.MvcApplication" %>
